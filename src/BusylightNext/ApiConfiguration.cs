@@ -6,7 +6,7 @@ namespace BusylightNext
         {
         }
 
-        public static string APIEndPoint = "https://busylight.vendor.example/";
+        public static string APIEndPoint = Properties.Settings.Default.APIEndPoint;
         public static string APIKey = "YOUR_API_KEY";
     }
 }

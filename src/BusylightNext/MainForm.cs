@@ -60,6 +60,10 @@ namespace BusylightNext
         public MainForm()
         {
             InitializeComponent();
+            // Together with the minimized state, the app starts in the tray only; the tray icon or
+            // menu brings the form back. Set before the window exists: changed in MainForm_Load,
+            // Mono's WinForms recreates the window there and hangs.
+            this.ShowInTaskbar = false;
         }
         /* -=-=-=-=-=-=-=-=-=-=-=-=-=- */
         /* -=-=-=-=-=-=-=-=-=-=-=-=-=- */
@@ -99,9 +103,6 @@ namespace BusylightNext
 
             // Interface Settings
             this.WindowState = FormWindowState.Minimized;
-            // Together with the minimized state, the app starts in the tray only; the tray icon or
-            // menu brings the form back.
-            this.ShowInTaskbar = false;
             WindowsSessionWatcher();
 
             // Set initial status

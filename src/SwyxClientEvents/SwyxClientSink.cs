@@ -4,13 +4,11 @@ using CLMGRLib;
 namespace SwyxClientEvents
 {
 
-    public delegate void LineManagerMessageHandler(SwyxClientEventArgs e);
-
     public class SwyxClientEventArgs : System.EventArgs
     {
-        public CLMGRLib.CLMgrMessage Msg;
+        public CLMgrMessage Msg;
         public int Param;
-        public SwyxClientEventArgs(CLMGRLib.CLMgrMessage msg, int param)
+        public SwyxClientEventArgs(CLMgrMessage msg, int param)
         {
             Msg = msg;
             Param = param;
@@ -33,6 +31,7 @@ namespace SwyxClientEvents
             this.ConnectedLineManager = lineManager;
             this.ConnectedForm = form;
             this.LineManagerMessageDelegateOfForm = lineManagerMessageDelegateOfForm;
+            this.EventHandler = new CLMGRLib.IClientLineMgrEventsPub_PubOnLineMgrNotificationEventHandler(this.clmgr_EventSink);
             this.ConnectedLineManager.PubOnLineMgrNotification += this.EventHandler;
         }
 
