@@ -205,7 +205,7 @@ namespace BusylightNext
             
             // The text is drawn by hand so that a disabled button keeps the white ForeColor
             // instead of the system's greyed text.
-            e.Graphics.DrawString("ABSPIELEN  ▶", ((Button)sender).Font, brush, e.ClipRectangle, stringFormat);
+            e.Graphics.DrawString("ABSPIELEN  ▶", ((Button)sender).Font, brush, senderButton.ClientRectangle, stringFormat);
             
             // The brush and format are GDI+ resources created on every paint, so they are released
             // here.

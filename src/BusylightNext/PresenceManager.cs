@@ -131,15 +131,15 @@ namespace BusylightNext
 
         /// <summary>
         /// Shares currentStatus with SetStatus, so a status equal to the stored one skips the whole
-        /// switch. A second line ringing while the status is still "incomingCall" gets no tone
-        /// change and no alert.
+        /// switch, unless it marks a line that is not yet active. A second line ringing while the
+        /// status is still "incomingCall" gets no tone change and no alert.
         /// </summary>
         public void SetLineStatus(string status, int line)
         {
 
             bool FoundMatch = false;
 
-            if (BusylightNext.Properties.Settings.Default.currentStatus != status)
+            if (BusylightNext.Properties.Settings.Default.currentStatus != status || ((status == "callEstablished" || status == "dialing") && !ActiveLines[line]))
             {
                 switch (status)
                 {

@@ -26,6 +26,10 @@ namespace BusylightNext.Tests
             Assert.Equal("Busylight: Light 255,0,0", Commands("line 0 active"));
             Assert.Equal("", Commands("presence away", "line 1 ringing", "line 0 terminated"));
             Assert.Equal("Busylight: Light 255,255,0", Commands("line 0 inactive"));
+
+            Assert.Equal("Busylight: Light 255,0,0\nBusylight: Light 255,0,0", Commands("line 0 active", "line 1 ringing", "line 1 active"));
+            Assert.Equal("", Commands("line 0 inactive"));
+            Assert.Equal("Busylight: Light 255,255,0", Commands("line 1 inactive"));
         }
 
         [Fact]
