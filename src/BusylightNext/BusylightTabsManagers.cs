@@ -187,14 +187,14 @@ namespace BusylightNext
         public void playRingToneButtonStateManager(object sender, EventArgs e)
         {
             Button senderButton = sender as Button;
-            senderButton.BackColor = ((sender as Button).Enabled == true) ? Color.FromArgb(0, 99, 144) : Color.FromArgb(170, 209, 222);
+            senderButton.BackColor = (senderButton.Enabled == true) ? Color.FromArgb(0, 99, 144) : Color.FromArgb(170, 209, 222);
             senderButton.ForeColor = Color.White;
         }
 
         public void playRingToneButtonPaintManager(object sender, PaintEventArgs e)
         {
             var senderButton = sender as Button;
-            SolidBrush brush = new SolidBrush(((Button)sender).ForeColor);
+            SolidBrush brush = new SolidBrush(senderButton.ForeColor);
             StringFormat stringFormat = new StringFormat {
                 Alignment = StringAlignment.Center,
                 LineAlignment = StringAlignment.Center,
@@ -205,7 +205,7 @@ namespace BusylightNext
             
             // The text is drawn by hand so that a disabled button keeps the white ForeColor
             // instead of the system's greyed text.
-            e.Graphics.DrawString("ABSPIELEN  ▶", ((Button)sender).Font, brush, senderButton.ClientRectangle, stringFormat);
+            e.Graphics.DrawString("ABSPIELEN  ▶", senderButton.Font, brush, senderButton.ClientRectangle, stringFormat);
             
             // The brush and format are GDI+ resources created on every paint, so they are released
             // here.
