@@ -156,7 +156,7 @@ namespace BusylightNext
                     case "incomingCall":
                         // The tone is chosen before the active-line check, so it changes even when
                         // no alert follows.
-                        SetActiveLine(line);
+                        SetCurrentLineRingTone(line);
 
                         // Ringing doesn't mark the line active. A call arriving while another line
                         // is busy therefore doesn't alert.
@@ -205,7 +205,7 @@ namespace BusylightNext
         }
 
 
-        void SetActiveLine(int line)
+        void SetCurrentLineRingTone(int line)
         {
             switch (line)
             {
