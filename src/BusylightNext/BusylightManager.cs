@@ -62,10 +62,10 @@ namespace BusylightNext
         /// <summary>
         /// Setzt den Status-Muster permanent mit einer neuen Farbe.
         /// </summary>
-        public static void Light(int RGBAInt, SDK BusyLightInst)
+        public static void Light(int ARGBInt, SDK BusyLightInst)
         {
             // Extraktion der RGB-werte aus dem Hexwert.
-            byte[] intensityChannels = ColorsTab.RGBChannels(RGBAInt);
+            byte[] intensityChannels = ColorsTab.RGBChannels(ARGBInt);
 
             // Wird für die Busylight-Ansteuerung benötigt.
             Properties.Settings.Default.currentBusylightColor = new BusylightColor();
@@ -84,10 +84,10 @@ namespace BusylightNext
         /// <summary>
         /// Lässt das Busylight in einer neuen Farbe pulsieren.
         /// </summary>
-        public static void Pulse(int RGBAInt, SDK BusyLightInst)
+        public static void Pulse(int ARGBInt, SDK BusyLightInst)
         {
             // Extraktion der RGB-werte aus dem Hexwert.
-            byte[] intensityChannels = ColorsTab.RGBChannels(RGBAInt);
+            byte[] intensityChannels = ColorsTab.RGBChannels(ARGBInt);
 
             // Wird für die Busylight-Ansteuerung benötigt.
             Properties.Settings.Default.currentBusylightColor = new BusylightColor();
@@ -119,10 +119,10 @@ namespace BusylightNext
         /// <summary>
         /// Löst einen Alarm mit neuer Farbe, Klingelton und Lautstärke aus.
         /// </summary>
-        public static void Alert(int RGBAInt, string Ringtone, int Volume, SDK BusyLightInst)
+        public static void Alert(int ARGBInt, string Ringtone, int Volume, SDK BusyLightInst)
         {
             // Extraktion der RGB-werte aus dem Hexwert.
-            byte[] intensityChannels = ColorsTab.RGBChannels(RGBAInt);
+            byte[] intensityChannels = ColorsTab.RGBChannels(ARGBInt);
 
             // Wird für die Busylight-Ansteuerung benötigt.
             Properties.Settings.Default.currentBusylightColor = new BusylightColor();
@@ -142,10 +142,10 @@ namespace BusylightNext
         /// <summary>
         /// Setzt den Default Statusmuster wieder ein, lässt den Kontextmenü-Status unverändert.
         /// </summary>
-        public static void SetCurrentBusylightColor(int RGBAInt)
+        public static void SetCurrentBusylightColor(int ARGBInt)
         {
             // Extraktion der RGB-werte aus dem Hexwert.
-            byte[] intensityChannels = ColorsTab.RGBChannels(RGBAInt);
+            byte[] intensityChannels = ColorsTab.RGBChannels(ARGBInt);
 
             // Wird für die Busylight-Ansteuerung benötigt.
             Properties.Settings.Default.currentBusylightColor = new BusylightColor();

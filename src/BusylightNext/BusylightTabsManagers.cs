@@ -119,15 +119,15 @@ namespace BusylightNext
         /// This is async void, so callers continue at once and save the setting while the preview
         /// is still running.
         /// </summary>
-        private async void ColorTestAsync(int RGBAInt, Busylight.SDK BusylightInstance)
+        private async void ColorTestAsync(int ARGBInt, Busylight.SDK BusylightInstance)
         {
-            byte[] byteArray = RGBChannels(RGBAInt);
+            byte[] intensityChannels = RGBChannels(ARGBInt);
 
             Busylight.BusylightColor testingColor = new BusylightColor
             {
-                RedRgbValue = byteArray[0],
-                GreenRgbValue = byteArray[1],
-                BlueRgbValue = byteArray[2],
+                RedRgbValue = intensityChannels[0],
+                GreenRgbValue = intensityChannels[1],
+                BlueRgbValue = intensityChannels[2],
             };
 
             // Shows the picked colour on the light for 2.5 s, then returns the light to the stored
@@ -143,27 +143,27 @@ namespace BusylightNext
         /// Splits a packed ARGB int into red, green and blue bytes, dropping alpha. Each byte cast
         /// keeps only the low 8 bits, so 0xFF3366CC gives { 0x33, 0x66, 0xCC }.
         /// </summary>
-        public static byte[] RGBChannels(int RGBAInt)
+        public static byte[] RGBChannels(int ARGBInt)
         {
             byte[] RGB = new byte[3];
             // The alpha byte sits above bit 23 and is discarded by the byte cast, so no mask is
             // needed here.
-            RGB[0] = (byte)(RGBAInt >> 16);
-            RGB[1] = (byte)((RGBAInt >> 8) & 0xFF);
-            RGB[2] = (byte)((RGBAInt) & 0xFF);
+            RGB[0] = (byte)(ARGBInt >> 16);
+            RGB[1] = (byte)((ARGBInt >> 8) & 0xFF);
+            RGB[2] = (byte)((ARGBInt) & 0xFF);
 
             return RGB;
         }
 
-        public static void SetColorPanelBackColor(Panel panel, int RGBAInt)
+        public static void SetColorPanelBackColor(Panel panel, int ARGBInt)
         {
-            byte[] RGBreceiver;
+            byte[] intensityChannels;
 
-            RGBreceiver = RGBChannels(RGBAInt);
+            intensityChannels = RGBChannels(ARGBInt);
 
             // The colour is rebuilt from RGB only, so any alpha in the stored value does not
             // affect the panel.
-            panel.BackColor = Color.FromArgb(RGBreceiver[0], RGBreceiver[1], RGBreceiver[2]);
+            panel.BackColor = Color.FromArgb(intensityChannels[0], intensityChannels[1], intensityChannels[2]);
         }
     }
 
